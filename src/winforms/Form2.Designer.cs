@@ -559,6 +559,7 @@ namespace winforms
             this.TableMarket.TabStop = true;
             this.TableMarket.ToolTipText = "";
             this.TableMarket.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.TableMarket_PreviewKeyDown);
+            this.TableMarket.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Table_MouseDown);
             // 
             // tabPage2
             // 

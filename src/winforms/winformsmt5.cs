@@ -327,14 +327,14 @@ namespace winforms
 		
 		public static void SetWidthTHistory ( int columns, int width)
 		{
-			// The history table has columns 0..19 and the market table 0..18. Other indexes are
+			// The history table has columns 0..19 and the market table 0..17. Other indexes are
 			// ignored.
 			if (columns < 0 || columns > 19) return;
 			InOutTodll.Form_2.TableHistory.Columns[columns].Width = width;
 		}
 		public static void SetWidthTMarket ( int columns, int width)
 		{
-			if (columns < 0 || columns > 18) return;
+			if (columns < 0 || columns > 17) return;
 			InOutTodll.Form_2.TableMarket.Columns[columns].Width = width;
 		}
 		public static void CreateForms(ref double [] d_inout , ref long [] i_inout)
