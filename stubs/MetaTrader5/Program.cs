@@ -6,7 +6,9 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using winforms;
 
 static class Program
@@ -23,7 +25,7 @@ static class Program
     {
         // Mono's text measuring starts up lazily and not thread-safely: start it here, once,
         // before CreateForms builds the two windows on two threads at the same moment.
-        new System.Windows.Forms.Form().Dispose();
+        new Form().Dispose();
         string line;
         while ((line = Console.ReadLine()) != null)
         {
@@ -56,6 +58,7 @@ static class Program
             case "run":
                 bool running = false;
                 for (int k = 0; k < 300 && !(running = FormsMT5.FormRun(ref buttons, ref checkboxes)); k++) Thread.Sleep(100);
+                if (running) EnableWindows();
                 Console.WriteLine(running ? "running: buttons " + buttons + ", checkboxes " + checkboxes : "not running");
                 break;
             case "tick":
@@ -113,6 +116,22 @@ static class Program
             default:
                 throw new FormatException();
         }
+    }
+
+    /// <summary>
+    /// Mono's ShowDialog disables every other window of the process, where Windows disables only
+    /// those of the dialog's own thread: with the two form threads one window would take no input.
+    /// Once both windows are up, both are enabled again.
+    /// </summary>
+    static void EnableWindows()
+    {
+        Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+        if (xplat == null) return;
+        MethodInfo enable = xplat.GetMethod("EnableWindow", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+        for (int k = 0; k < 50 && Application.OpenForms.Cast<Form>().Count(f => f.Visible) < 2; k++) Thread.Sleep(100);
+        Thread.Sleep(500);
+        foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            form.Invoke(new MethodInvoker(() => enable.Invoke(null, new object[] { form.Handle, true })));
     }
 
     /// <summary>Hands the whole list of open orders over, one array a column.</summary>

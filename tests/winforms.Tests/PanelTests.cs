@@ -60,7 +60,8 @@ namespace winforms.Tests
         {
             var box = Field<CheckBox>(Panel, "checkBox1");
             Panel.Invoke(new MethodInvoker(() => box.Checked = false));
-            WaitFor(() => !Orders.Visible);
+            // Hidden, the Orders window ends its ShowDialog and drops its window.
+            WaitFor(() => !Orders.Visible && !Orders.IsHandleCreated);
             Exchange();
             Assert.Equal(new[] { 1, 0, 0, 0, 0, 0 }, CheckboxesOut);
             Panel.Invoke(new MethodInvoker(() => box.Checked = true));
