@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,15 +24,19 @@ namespace winforms.Tests
             {
                 Field<Button>(Panel, "button2").PerformClick();
                 Field<NumericUpDown>(Panel, "numericLot").Value = 0.5m;
+                Field<NumericUpDown>(Panel, "numericPrice").Value = 1.23456m;
+                Field<NumericUpDown>(Panel, "numericTakeProfit").Value = 300;
                 Field<NumericUpDown>(Panel, "numericStopLoss").Value = 250;
+                Field<NumericUpDown>(Panel, "numericTakeProfitPrice").Value = 1.3m;
+                Field<NumericUpDown>(Panel, "numericStopLossPrice").Value = 1.0m;
                 Field<CheckBox>(Panel, "checkBox3").Checked = true;
             }));
             Exchange();
             Assert.Equal(new[] { 2, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0 }, ButtonsOut);
             Assert.Equal(new[] { 3, 1, 0, 1, 0, 0 }, CheckboxesOut);
-            Assert.Equal(0.5, DoublesOut[9]);
+            Assert.Equal(new[] { 1.0, 1.3, 1.23456, 0.5 }, DoublesOut.Skip(6));
             Assert.Equal(250, LongsOut[2]);
-            Assert.Equal(100, LongsOut[3]);
+            Assert.Equal(300, LongsOut[3]);
             Assert.Equal(-1, LongsOut[5]);
             Assert.Equal("Ask 1.20000", Field<Label>(Panel, "labelAsk").Text);
             Assert.Equal("Balance 9000.00", Field<Label>(Panel, "labelBalance").Text);
