@@ -16,6 +16,8 @@ static class Program
     static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
     static readonly List<string[]> Orders = new List<string[]>();
     static int buttons, checkboxes;
+    // True from a create until a deinit of another reason than 3 or 5: the windows are open.
+    static bool open;
 
     static double D(string s) { return double.Parse(s, Invariant); }
     static long L(string s) { return long.Parse(s, Invariant); }
@@ -39,7 +41,7 @@ static class Program
                 Console.WriteLine("cannot read: " + line);
             }
         }
-        FormsMT5.FormDeinit(1);
+        if (open) FormsMT5.FormDeinit(1);
     }
 
     static void Run(string[] f)
@@ -53,6 +55,7 @@ static class Program
                 i[0] = L(f[7]);
                 i[1] = L(f[8]);
                 FormsMT5.CreateForms(ref d, ref i);
+                open = true;
                 Console.WriteLine("created");
                 break;
             case "run":
@@ -110,7 +113,9 @@ static class Program
                 Console.WriteLine("width set");
                 break;
             case "deinit":
-                FormsMT5.FormDeinit(I(f[1]));
+                int reason = I(f[1]);
+                FormsMT5.FormDeinit(reason);
+                if (reason != 3 && reason != 5) open = false;
                 Console.WriteLine("deinit " + f[1]);
                 break;
             default:
