@@ -88,8 +88,11 @@ namespace winforms
         {
             CheckBox box = (CheckBox)sender;
             int n = Convert.ToInt32(box.Tag);
-            InOutTodll.m_checkbox[n] = box.Checked ? 1 : 0;
-            InOutTodll.m_checkbox[0] = InOutTodll.m_checkbox[0] == 0 ? n : -1;
+            lock (InOutTodll)
+            {
+                InOutTodll.m_checkbox[n] = box.Checked ? 1 : 0;
+                InOutTodll.m_checkbox[0] = InOutTodll.m_checkbox[0] == 0 ? n : -1;
+            }
             if (n == 1)
             {
                 // The Orders window is changed on the thread that owns its window. Hiding it ends

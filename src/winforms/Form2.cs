@@ -240,7 +240,7 @@ namespace winforms
                 j = TableMarket.RowsCount;
                 TableMarket.Rows.Insert(j);
 
-                TableMarket[j, 0] = new SourceGrid.Cells.Cell(pos, typeof(Int64));
+                TableMarket[j, 0] = new SourceGrid.Cells.Cell((Int64)j, typeof(Int64));
                 TableMarket[j, 1] = new SourceGrid.Cells.Cell(Ticket, typeof(Int64));
                 TableMarket[j, 2] = new SourceGrid.Cells.Cell(OpenTime, typeof(String));
                 TableMarket[j, 3] = new SourceGrid.Cells.Cell(Type, typeof(String));
@@ -647,7 +647,7 @@ namespace winforms
                         TableHistory.Selection.SelectRow(rows, true);
                         TableHistory.Selection.FocusRow(rows);
 
-                        SourceGrid.Range AllTable = new Range(1, 0, rows, THistoryColumns);
+                        SourceGrid.Range AllTable = new Range(1, 0, rows, THistoryColumns - 1);
                         TableHistory.Selection.SelectRange(AllTable, true);
                     }
                 }

@@ -89,8 +89,11 @@ namespace winforms
 		public  int ClickButton
 		{ 
 			set{  
-		        m_button[value]++;
-			    m_button[0] = m_button[0] == 0 ?  value : -1; 
+			    lock (this)
+			    {
+			        m_button[value]++;
+			        m_button[0] = m_button[0] == 0 ?  value : -1; 
+			    }
             }
 		}
 		public bool Form2Visible
@@ -133,31 +136,31 @@ namespace winforms
 			switch (InOutTodll.Digits) 
 			{
 				case 0 :
-					InOutTodll.DigitFormat = "#";
+					InOutTodll.DigitFormat = "0";
 				break;
 				case 1 :
-					InOutTodll.DigitFormat = "#.0";
+					InOutTodll.DigitFormat = "0.0";
 				break;
 				case 2 :
-					InOutTodll.DigitFormat = "#.#0";
+					InOutTodll.DigitFormat = "0.#0";
 				break;
 				case 3 :
-					InOutTodll.DigitFormat = "#.##0";
+					InOutTodll.DigitFormat = "0.##0";
 				break;
 				case 4 :
-					InOutTodll.DigitFormat = "#.###0";
+					InOutTodll.DigitFormat = "0.###0";
 				break;
 				case 5 :
-					InOutTodll.DigitFormat = "#.####0";
+					InOutTodll.DigitFormat = "0.####0";
 				break;
 				case 6 :
-					InOutTodll.DigitFormat = "#.#####0";
+					InOutTodll.DigitFormat = "0.#####0";
 				break;
 				case 7 :
-					InOutTodll.DigitFormat = "#.######0";
+					InOutTodll.DigitFormat = "0.######0";
 				break;
 				case 8 :
-					InOutTodll.DigitFormat = "#.#######0";
+					InOutTodll.DigitFormat = "0.#######0";
 				break;
 			} 
 			MainForm.InitLabel();
@@ -223,13 +226,17 @@ namespace winforms
 			i_inout[4] = InOutTodll.ContexMenuTrailing;
 			i_inout[5] = InOutTodll.ContexMenuTicket;
 			
-			Array.Copy(InOutTodll.m_button , button_, InOutTodll.m_button.Length);
-			Array.Copy(InOutTodll.m_checkbox , checkbox_, InOutTodll.m_checkbox.Length);
-			
-			// Button counters are cleared so each click is reported once. Checkbox states persist
-			// and only their summary slot resets.
-			Array.Clear(InOutTodll.m_button ,0, InOutTodll.m_button.Length);
-			InOutTodll.m_checkbox[0] =0;
+			// The lock keeps a click on a form thread out of the gap between copy and clear.
+			lock (InOutTodll)
+			{
+				Array.Copy(InOutTodll.m_button , button_, InOutTodll.m_button.Length);
+				Array.Copy(InOutTodll.m_checkbox , checkbox_, InOutTodll.m_checkbox.Length);
+				
+				// Button counters are cleared so each click is reported once. Checkbox states persist
+				// and only their summary slot resets.
+				Array.Clear(InOutTodll.m_button ,0, InOutTodll.m_button.Length);
+				InOutTodll.m_checkbox[0] =0;
+			}
 			
 			MainForm.RefreshComponent();
 		}
