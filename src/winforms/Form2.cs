@@ -157,7 +157,7 @@ namespace winforms
                     TableHistory[j, i].Editor.EditableMode = editable;
                 }
             }
-            InOutTodll.Form_2.TableHistory.EnableSort = true;
+            TableHistory.EnableSort = true;
         }
 
         public void AddRowTHistory(Int64 N, Int64 Ticket, String OpenTime, String Type, String Lots, String Symbol, String OpenPrice, 
@@ -280,7 +280,7 @@ namespace winforms
                 // mode.
                 j = pos;
                 TableMarket[j, 0].Value = (Int64)pos;
-                TableMarket[j, 1].Value = (Int64)Ticket;
+                TableMarket[j, 1].Value = Ticket;
                 TableMarket[j, 2].Value = OpenTime;
                 TableMarket[j, 3].Value = Type;
                 TableMarket[j, 4].Value = Lots;
@@ -434,9 +434,9 @@ namespace winforms
             // flips Checked before Click is raised, so Checked already holds the state the user
             // just chose.
             int col = Convert.ToInt32(((ToolStripMenuItem)sender).Tag) - 100;
-            bool tofalse = ((ToolStripMenuItem)sender).Checked;
+            bool show = ((ToolStripMenuItem)sender).Checked;
 
-            if (tofalse)
+            if (show)
             {
                 // A column being shown starts at 50 pixels before it autosizes to its contents.
                 TableHistory.Columns[col].Visible = true;
@@ -503,9 +503,9 @@ namespace winforms
             // Same Tag rule as the history grid: Tag "109" gives column 9. The market menu stops
             // at Tag 117 because this grid has 18 columns.
             int col = Convert.ToInt32(((ToolStripMenuItem)sender).Tag) - 100;
-            bool tofalse = ((ToolStripMenuItem)sender).Checked;
+            bool show = ((ToolStripMenuItem)sender).Checked;
 
-            if (tofalse)
+            if (show)
             {
                 TableMarket.Columns[col].Visible = true;
                 TableMarket.Columns[col].Width = 50;
@@ -560,8 +560,8 @@ namespace winforms
 
         private void TextBoxHistoryStep_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Char code 13 is Enter. Pressing Enter, or clicking in the box, applies the step.
-            if (Convert.ToInt32(e.KeyChar) == 13) gridStepsToolStripMenuItem_Click(sender, e);
+            // Pressing Enter, or clicking in the box, applies the step.
+            if (e.KeyChar == (char)Keys.Enter) gridStepsToolStripMenuItem_Click(sender, e);
         }
 
         private void thistoryfontsz_Click(object sender, EventArgs e)
@@ -571,7 +571,7 @@ namespace winforms
 
         private void thistoryfontsz_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToInt32(e.KeyChar) == 13) HistoryFontSz(sender, e);
+            if (e.KeyChar == (char)Keys.Enter) HistoryFontSz(sender, e);
         }
 
         private void MarketFontSz(object sender, EventArgs e)
@@ -591,7 +591,7 @@ namespace winforms
 
         private void tMarketfontsz_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToInt32(e.KeyChar) == 13) MarketFontSz(sender, e);
+            if (e.KeyChar == (char)Keys.Enter) MarketFontSz(sender, e);
         }
 
         private void TableHistory_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
@@ -614,26 +614,26 @@ namespace winforms
                 // later in Form2_KeyUp.
                 if ((e.KeyCode == Keys.C) || (e.KeyCode == Keys.Insert))
                 {
-                    RangeRegion Througharea = TableHistory.Selection.GetSelectionRegion();
-                    Int32[] hroug = Througharea.GetRowsIndex();
-                    if (hroug.Length > 0)
+                    RangeRegion selection = TableHistory.Selection.GetSelectionRegion();
+                    Int32[] selectedRows = selection.GetRowsIndex();
+                    if (selectedRows.Length > 0)
                     {
-                        String Coppy10 = "";
+                        String line = "";
                         // The last prepared copy is dropped, so a new selection never adds to an
                         // old one.
                         CopyToClipboard.Clear();
-                        for (var i = 0; i < hroug.Length; i++)
+                        for (var i = 0; i < selectedRows.Length; i++)
                         {
-                            Coppy10 = "";
+                            line = "";
                             // Only visible columns are copied, in grid order, and each value is
                             // followed by a tab. A row with visible Ticket 5 and Symbol X becomes
                             // "5\tX\t" plus a newline.
                             for (Int32 j = 0; j < TableHistory.Columns.Count; j++)
                             {
                                 if(TableHistory.Columns[j].Visible)
-                                    Coppy10 = Coppy10 + Convert.ToString(TableHistory[hroug[i], j].Value) + "\t";
+                                    line = line + Convert.ToString(TableHistory[selectedRows[i], j].Value) + "\t";
                             }
-                            CopyToClipboard.AppendText(Coppy10 + Environment.NewLine);
+                            CopyToClipboard.AppendText(line + Environment.NewLine);
                         }
                     }
                 }
@@ -697,7 +697,7 @@ namespace winforms
 
         private void TextBoxMarketStep_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (Convert.ToInt32(e.KeyChar) == 13) gridStepsToolStripMenuItem1_Click(sender, e);
+            if (e.KeyChar == (char)Keys.Enter) gridStepsToolStripMenuItem1_Click(sender, e);
         }
 
         private void TableMarket_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
