@@ -97,11 +97,12 @@ namespace winforms.Tests
         protected static void SetOrders(params long[] tickets)
         {
             Func<string, string[]> column = name => tickets.Select(t => name + t).ToArray();
-            string[] a = column("time"), b = column("type"), c = column("lots"), d = column("symbol"), e = column("open"),
-                f = column("sl"), g = column("tp"), h = column("close"), k = column("commission"), l = column("swap"),
-                m = column("profit"), n = column("comment"), o = column("pips"), p = column("slip"), q = column("magic"), r = column("length");
-            FormsMT5.EditTOrder(tickets.Length, ref tickets, ref a, ref b, ref c, ref d, ref e, ref f, ref g, ref h, ref k, ref l,
-                ref m, ref n, ref o, ref p, ref q, ref r);
+            string[] openTime = column("time"), type = column("type"), lots = column("lots"), symbol = column("symbol"),
+                openPrice = column("open"), stopLoss = column("sl"), takeProfit = column("tp"), closePrice = column("close"),
+                commission = column("commission"), swap = column("swap"), profit = column("profit"), comment = column("comment"),
+                pips = column("pips"), slipPage = column("slip"), magic = column("magic"), lengthTime = column("length");
+            FormsMT5.EditTOrder(tickets.Length, ref tickets, ref openTime, ref type, ref lots, ref symbol, ref openPrice, ref stopLoss,
+                ref takeProfit, ref closePrice, ref commission, ref swap, ref profit, ref comment, ref pips, ref slipPage, ref magic, ref lengthTime);
         }
 
         protected static void AddHistory(long n, long ticket, string symbol)
